@@ -61,10 +61,12 @@ namespace CustomSlider
                 tpcbCover.Image = Properties.Resources.MouseOver_border;
                 tpcbCover.Visible = false;
 
-                if (e.Y > Location.Y && 
-                    e.Y < Location.Y + Height && 
-                    e.X > Location.X &&
-                    e.Y < Location.X + Width)
+                // The mouse position is relative to the cover, which fills the button: the
+                // cover shows again while the mouse is still over the button.
+                if (e.Y >= 0 && 
+                    e.Y < Height && 
+                    e.X >= 0 &&
+                    e.X < Width)
                 {
                     tpcbCover.Visible = true;
                 }
