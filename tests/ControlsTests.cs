@@ -19,7 +19,7 @@ namespace TriaxisPCEditor.Tests
         [Fact]
         public void CButton_shows_its_cover_on_hover_and_raises_ClickOn()
         {
-            CButton button = Shown(new CButton());
+            CButton button = Shown(new CButton { Location = new Point(100, 50) });
             Control cover = UI.Find<Control>(button, "tpcbCover");
             object clicked = null;
             button.ClickOn += (sender, e) => clicked = sender;
@@ -28,6 +28,11 @@ namespace TriaxisPCEditor.Tests
             Assert.True(cover.Visible);
             UI.Click(button);
             Assert.Same(cover, clicked);
+            UI.Raise(cover, "OnMouseUp", UI.Mouse(20, 15));
+            Assert.True(cover.Visible);
+            UI.Raise(cover, "OnMouseUp", UI.Mouse(30, 5));
+            Assert.False(cover.Visible);
+            UI.Raise(button, "OnMouseEnter", EventArgs.Empty);
             UI.Raise(cover, "OnMouseLeave", EventArgs.Empty);
             Assert.False(cover.Visible);
             button.FindForm().Dispose();

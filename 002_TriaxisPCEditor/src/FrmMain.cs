@@ -1,6 +1,9 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
+using CustomSlider;
 using Triaxis_PC_Editor.Data;
 
 namespace Triaxis_PC_Editor
@@ -14,6 +17,68 @@ namespace Triaxis_PC_Editor
         /// Height of the window while its lower part, the CC row and the controller test, is hidden
         /// </summary>
         private const int collapsedHeight = 272;
+
+        /// <summary>
+        /// Number of presets in a dump
+        /// </summary>
+        private const int presetCount = 90;
+
+        /// <summary>
+        /// Number of programs in a dump
+        /// </summary>
+        private const int programCount = 128;
+
+        /// <summary>
+        /// The dump as read or received, grown to the full size
+        /// </summary>
+        private byte[] dumpData;
+
+        /// <summary>
+        /// The file the dump was opened from or saved to; null for a received dump
+        /// </summary>
+        private string dumpPath;
+
+        /// <summary>
+        /// The version the dump is edited and saved in
+        /// </summary>
+        private int dumpVersion;
+
+        private PresetCollection presetCollection;
+        private ProgramCollection programCollection;
+
+        /// <summary>
+        /// The preset shown, which is the collection's own element
+        /// </summary>
+        private Preset currentPreset;
+
+        private int presetNumber = 1;
+        private int programNumber = 1;
+
+        /// <summary>
+        /// True while the upper sliders show the real-time values
+        /// </summary>
+        private bool realtime;
+
+        /// <summary>
+        /// Ticks of tmrSaveProgram since the program was stored
+        /// </summary>
+        private int saveProgramTicks;
+
+        /// <summary>
+        /// The mode LEDs in the order of Preset.Mode, grey and lit
+        /// </summary>
+        private PictureBox[] modeGrayLeds, modeLeds;
+
+        /// <summary>
+        /// The switch LEDs in the order of the bits of Preset.Switch, grey and lit
+        /// </summary>
+        private PictureBox[] switchGreyLeds, switchLeds;
+
+        /// <summary>
+        /// The nine upper sliders and the nine CC sliders
+        /// </summary>
+        private CSliderTriaxis[] sliders;
+        private CSliderTriaxisCC[] ccSliders;
 
         /// <summary>
         /// Height of the whole window, as the designer gives it
@@ -60,6 +125,13 @@ namespace Triaxis_PC_Editor
             txtPresetComment.Visible = false;
             cbtnStopListening.Visible = false;
             cbtnRealtimeBack.Visible = false;
+
+            modeGrayLeds = new PictureBox[] { pcbGrayRhy1, pcbGrayRhy2, pcbGrayLd11, pcbGrayLd12, pcbGrayLd13, pcbGrayLd21, pcbGrayLd22, pcbGrayLd23 };
+            modeLeds = new PictureBox[] { pcbGreenRhy, pcbYellowRhy, pcbGreenLd1, pcbYellowLd1, pcbRedLd1, pcbGreenLd2, pcbYellowLd2, pcbRedLd2 };
+            switchGreyLeds = new PictureBox[] { pcbGreySw1, pcbGreySw2, pcbGreySw3, pcbGreySw4, pcbGreyFxLoop };
+            switchLeds = new PictureBox[] { pcbRedSw1, pcbRedSw2, pcbRedSw3, pcbRedSw4, pcbGreenFxLoop };
+            sliders = new CSliderTriaxis[] { sldGain, sldTreble, sldMiddle, sldBass, sldLead1, sldLead2, sldMaster, sldPresence, sldDynamic };
+            ccSliders = new CSliderTriaxisCC[] { sldCCGain, sldCCTreble, sldCCMiddle, sldCCBass, sldCCLead1, sldCCLead2, sldCCMaster, sldCCPresence, sldCCDynamic };
 
             DumpManager.RaiseMessage += DumpManager_RaiseMessage;
         }
@@ -285,85 +357,659 @@ namespace Triaxis_PC_Editor
 
         #endregion
 
-        #region Handlers of the next issues
+        #region Dump
 
-        private void tmrSaveProgram_Tick(object sender, EventArgs e) { }
+        /// <summary>
+        /// Opens the dump file at the given path
+        /// </summary>
+        /// <param name="path">Path to the dump</param>
+        internal void OpenDump(string path)
+        {
+            byte[] data = DumpManager.ReadDump(path);
+
+            if (data != null && LoadDump(data))
+            {
+                dumpPath = path;
+                ShowMessage(Path.GetFileName(path) + " opened");
+            }
+        }
+
+        /// <summary>
+        /// Loads a dump that was read or received: its presets, its programs, its version, and
+        /// program 001 with its preset shown. A dump of no known version leaves what was loaded.
+        /// </summary>
+        /// <param name="data">The dump data</param>
+        /// <returns>True if the dump was loaded</returns>
+        private bool LoadDump(byte[] data)
+        {
+            // The dump is grown to the full size first, so that GetDumpVersion can read both of
+            // its end marker positions even in a short one.
+            data = DumpManager.UpdateDumpArraySize(data);
+            int version = DumpManager.GetDumpVersion(data);
+
+            if (version == 0)
+            {
+                ShowMessage("The dump is of an unknown version");
+                return false;
+            }
+
+            dumpData = data;
+            dumpPath = null;
+            presetCollection = DumpManager.SetPresetCollectionFromDump(dumpData, version);
+            programCollection = DumpManager.SetProgramCollectionFromDump(dumpData);
+            cswVersion.SetVersion(version);
+            ShowProgram(1);
+            return true;
+        }
+
+        /// <summary>
+        /// Saves the dump, at the current version, to the given file
+        /// </summary>
+        /// <param name="path">Path to the dump file</param>
+        internal void SaveDump(string path)
+        {
+            if (dumpData == null)
+            {
+                ShowMessage("Open a dump first");
+                return;
+            }
+
+            // FlashToDump reports a failure through RaiseMessage, which shows a message of its own.
+            displayMessage = null;
+            DumpManager.FlashToDump(presetCollection, programCollection, dumpData, path, dumpVersion);
+
+            if (displayMessage == null)
+            {
+                dumpPath = path;
+                ShowMessage(Path.GetFileName(path) + " saved");
+            }
+        }
+
+        /// <summary>
+        /// Open file button - click event
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnOpenFile_ClickOn(object sender, EventArgs e)
+        {
+            cbtnOpenFile.ResetButton();
+
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                OpenDump(openFileDialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Save button - click event: saves to the opened file, or asks for one
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnSave_ClickOn(object sender, EventArgs e)
+        {
+            cbtnSave.ResetButton();
+
+            if (dumpPath == null)
+            {
+                cbtnSaveAs_ClickOn(sender, e);
+            }
+            else
+            {
+                SaveDump(dumpPath);
+            }
+        }
+
+        /// <summary>
+        /// Save as button - click event
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnSaveAs_ClickOn(object sender, EventArgs e)
+        {
+            cbtnSaveAs.ResetButton();
+
+            if (dumpData == null)
+            {
+                ShowMessage("Open a dump first");
+            }
+            else if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                SaveDump(saveFileDialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Version switch - version changed event
+        /// </summary>
+        /// <param name="sender">The version, 1 or 2</param>
+        /// <param name="e">Event arguments</param>
+        private void cswVersion_VersionChanged(object sender, EventArgs e)
+        {
+            dumpVersion = (int)sender;
+            bool version2 = dumpVersion == 2;
+
+            if (!version2)
+            {
+                if (presetCollection != null)
+                {
+                    foreach (Preset preset in presetCollection)
+                    {
+                        preset.ResetToV1();
+                    }
+                }
+                SetRealtime(false);
+            }
+
+            foreach (CSliderTriaxisCC slider in ccSliders)
+            {
+                slider.Enabled = version2;
+            }
+            cbtnRealtime.Enabled = version2;
+
+            ShowPreset(presetNumber);
+        }
+
+        #endregion
+
+        #region Presets and programs
+
+        /// <summary>
+        /// Shows the given preset: its number and every value in its control
+        /// </summary>
+        /// <param name="number">Preset number, 1 to 90</param>
+        private void ShowPreset(int number)
+        {
+            presetNumber = number;
+            lblPresetValue.Text = number.ToString("00");
+            tpbPresetGlass.Refresh();
+
+            if (presetCollection == null)
+            {
+                return;
+            }
+
+            currentPreset = CurrentPresetManager.SetCurrentPresetFromCollection(presetCollection, number);
+            ShowSliders();
+
+            sldCCGain.CurrentStep = currentPreset.GainTo;
+            sldCCTreble.CurrentStep = currentPreset.TrebleTo;
+            sldCCMiddle.CurrentStep = currentPreset.MiddleTo;
+            sldCCBass.CurrentStep = currentPreset.BassTo;
+            sldCCLead1.CurrentStep = currentPreset.Lead1To;
+            sldCCLead2.CurrentStep = currentPreset.Lead2To;
+            sldCCMaster.CurrentStep = currentPreset.MasterTo;
+            sldCCPresence.CurrentStep = currentPreset.PresenceTo;
+            sldCCDynamic.CurrentStep = currentPreset.DynamicTo;
+
+            sldCCGain.ControlCurrentStep = currentPreset.ControlGain;
+            sldCCTreble.ControlCurrentStep = currentPreset.ControlTreble;
+            sldCCMiddle.ControlCurrentStep = currentPreset.ControlMiddle;
+            sldCCBass.ControlCurrentStep = currentPreset.ControlBass;
+            sldCCLead1.ControlCurrentStep = currentPreset.ControlLead1;
+            sldCCLead2.ControlCurrentStep = currentPreset.ControlLead2;
+            sldCCMaster.ControlCurrentStep = currentPreset.ControlMaster;
+            sldCCPresence.ControlCurrentStep = currentPreset.ControlPresence;
+            sldCCDynamic.ControlCurrentStep = currentPreset.ControlDynamic;
+
+            // The controller value lies under its glass, which is drawn again over the new value.
+            foreach (CSliderTriaxisCC slider in ccSliders)
+            {
+                slider.RefreshControlGlasses();
+            }
+
+            ShowMode();
+            ShowSwitches();
+            lblPresetComment.Text = Encoding.ASCII.GetString(currentPreset.Comment).TrimEnd('\0', ' ');
+        }
+
+        /// <summary>
+        /// Shows the preset values, or the real-time values, on the nine upper sliders
+        /// </summary>
+        private void ShowSliders()
+        {
+            sldGain.CurrentStep = realtime ? currentPreset.GainRealTime : currentPreset.Gain;
+            sldTreble.CurrentStep = realtime ? currentPreset.TrebleRealTime : currentPreset.Treble;
+            sldMiddle.CurrentStep = realtime ? currentPreset.MiddleRealTime : currentPreset.Middle;
+            sldBass.CurrentStep = realtime ? currentPreset.BassRealTime : currentPreset.Bass;
+            sldLead1.CurrentStep = realtime ? currentPreset.Lead1RealTime : currentPreset.Lead1;
+            sldLead2.CurrentStep = realtime ? currentPreset.Lead2RealTime : currentPreset.Lead2;
+            sldMaster.CurrentStep = realtime ? currentPreset.MasterRealTime : currentPreset.Master;
+            sldPresence.CurrentStep = realtime ? currentPreset.PresenceRealTime : currentPreset.Presence;
+            sldDynamic.CurrentStep = realtime ? currentPreset.DynamicRealTime : currentPreset.Dynamic;
+        }
+
+        /// <summary>
+        /// Shows the given program and the preset that the program table assigns to it
+        /// </summary>
+        /// <param name="number">Program number, 1 to 128</param>
+        private void ShowProgram(int number)
+        {
+            programNumber = number;
+            lblProgramValue.Text = number.ToString("000");
+            tpbProgramGlass.Refresh();
+
+            // Each program byte holds the index of its preset, from 0.
+            if (programCollection != null)
+            {
+                ShowPreset(programCollection.Programs[number - 1] + 1);
+            }
+        }
+
+        /// <summary>
+        /// Preset left button - click event
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void btnPresetLeft_Click(object sender, EventArgs e)
+        {
+            ShowPreset(presetNumber == 1 ? presetCount : presetNumber - 1);
+        }
+
+        /// <summary>
+        /// Preset right button - click event
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void btnPresetRight_Click(object sender, EventArgs e)
+        {
+            ShowPreset(presetNumber == presetCount ? 1 : presetNumber + 1);
+        }
+
+        /// <summary>
+        /// Program left button - click event
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void btnProgramLeft_Click(object sender, EventArgs e)
+        {
+            ShowProgram(programNumber == 1 ? programCount : programNumber - 1);
+        }
+
+        /// <summary>
+        /// Program right button - click event
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void btnProgramRight_Click(object sender, EventArgs e)
+        {
+            ShowProgram(programNumber == programCount ? 1 : programNumber + 1);
+        }
+
+        /// <summary>
+        /// Preset set button - click event: a number is typed over the preset display
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void btnPresetSet_Click(object sender, EventArgs e)
+        {
+            OpenEditValue(txtPresetEditValue);
+        }
+
+        /// <summary>
+        /// Program set button - click event: a number is typed over the program display
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void btnProgramSet_Click(object sender, EventArgs e)
+        {
+            OpenEditValue(txtProgramEditValue);
+        }
+
+        /// <summary>
+        /// Preset edit value - key press event: Enter shows the typed preset
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void txtPresetEditValue_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            int number;
+
+            if (ReadEditValue(txtPresetEditValue, e, presetCount, out number))
+            {
+                ShowPreset(number);
+            }
+        }
+
+        /// <summary>
+        /// Program edit value - key press event: Enter shows the typed program
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void txtProgramEditValue_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            int number;
+
+            if (ReadEditValue(txtProgramEditValue, e, programCount, out number))
+            {
+                ShowProgram(number);
+            }
+        }
+
+        /// <summary>
+        /// Shows an empty edit box over its display
+        /// </summary>
+        /// <param name="box">The edit box</param>
+        private void OpenEditValue(TextBox box)
+        {
+            box.Text = "";
+            box.Visible = true;
+            box.BringToFront();
+            box.Focus();
+        }
+
+        /// <summary>
+        /// Reads the number typed in an edit box once Enter is pressed, and hides the box
+        /// </summary>
+        /// <param name="box">The edit box</param>
+        /// <param name="e">The key press</param>
+        /// <param name="maximum">The highest number allowed; the lowest is 1</param>
+        /// <param name="number">The number typed</param>
+        /// <returns>True if Enter was pressed on a number from 1 to maximum</returns>
+        private bool ReadEditValue(TextBox box, KeyPressEventArgs e, int maximum, out int number)
+        {
+            number = 0;
+
+            if (e.KeyChar != (char)Keys.Enter)
+            {
+                return false;
+            }
+
+            e.Handled = true;
+            box.Visible = false;
+
+            if (int.TryParse(box.Text, out number) && number >= 1 && number <= maximum)
+            {
+                return true;
+            }
+
+            ShowMessage("Enter a number from 1 to " + maximum);
+            return false;
+        }
+
+        /// <summary>
+        /// Enter button - click event: stores the shown preset into the shown program
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void btnEntr_Click(object sender, EventArgs e)
+        {
+            if (programCollection == null)
+            {
+                ShowMessage("Open a dump first");
+                return;
+            }
+
+            programCollection.Programs[programNumber - 1] = (byte)(presetNumber - 1);
+            saveProgramTicks = 0;
+            tmrSaveProgram.Start();
+        }
+
+        /// <summary>
+        /// Save program timer - tick event: blinks the program display to confirm the store
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void tmrSaveProgram_Tick(object sender, EventArgs e)
+        {
+            // A tick comes every 50 ms: five blinks in half a second.
+            saveProgramTicks++;
+            lblProgramValue.Visible = saveProgramTicks % 2 == 0;
+
+            if (saveProgramTicks == 10)
+            {
+                tmrSaveProgram.Stop();
+            }
+        }
+
+        #endregion
+
+        #region Preset values
+
+        /// <summary>
+        /// Sets a value of the current preset and stores the preset into the collection
+        /// </summary>
+        /// <param name="value">The new value, a boxed int, as the sliders send it</param>
+        /// <param name="set">Sets the preset value</param>
+        /// <param name="setRealTime">Sets the real-time value instead, in real-time mode</param>
+        private void SetValue(object value, Action<byte> set, Action<byte> setRealTime = null)
+        {
+            if (currentPreset == null)
+            {
+                return;
+            }
+
+            (realtime && setRealTime != null ? setRealTime : set)((byte)(int)value);
+            CurrentPresetManager.SetCollectionFromCurrentPreset(presetCollection, currentPreset);
+        }
+
+        private void sldGain_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Gain = step, step => currentPreset.GainRealTime = step); }
+        private void sldTreble_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Treble = step, step => currentPreset.TrebleRealTime = step); }
+        private void sldMiddle_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Middle = step, step => currentPreset.MiddleRealTime = step); }
+        private void sldBass_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Bass = step, step => currentPreset.BassRealTime = step); }
+        private void sldLead1_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Lead1 = step, step => currentPreset.Lead1RealTime = step); }
+        private void sldLead2_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Lead2 = step, step => currentPreset.Lead2RealTime = step); }
+        private void sldMaster_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Master = step, step => currentPreset.MasterRealTime = step); }
+        private void sldPresence_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Presence = step, step => currentPreset.PresenceRealTime = step); }
+        private void sldDynamic_SliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Dynamic = step, step => currentPreset.DynamicRealTime = step); }
+
+        private void sldCCGain_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.GainTo = step); }
+        private void sldCCTreble_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.TrebleTo = step); }
+        private void sldCCMiddle_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.MiddleTo = step); }
+        private void sldCCBass_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.BassTo = step); }
+        private void sldCCLead1_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Lead1To = step); }
+        private void sldCCLead2_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.Lead2To = step); }
+        private void sldCCMaster_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.MasterTo = step); }
+        private void sldCCPresence_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.PresenceTo = step); }
+        private void sldCCDynamic_ControlSliderChanged(object sender, EventArgs e) { SetValue(sender, step => currentPreset.DynamicTo = step); }
+
+        private void sldCCGain_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlGain = controller); }
+        private void sldCCTreble_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlTreble = controller); }
+        private void sldCCMiddle_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlMiddle = controller); }
+        private void sldCCBass_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlBass = controller); }
+        private void sldCCLead1_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlLead1 = controller); }
+        private void sldCCLead2_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlLead2 = controller); }
+        private void sldCCMaster_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlMaster = controller); }
+        private void sldCCPresence_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlPresence = controller); }
+        private void sldCCDynamic_ControlValueChanged(object sender, EventArgs e) { SetValue(sender, controller => currentPreset.ControlDynamic = controller); }
+
+        /// <summary>
+        /// Slider scroll event of all eighteen sliders: keeps the glass over the readout
+        /// </summary>
+        /// <param name="sender">The slider</param>
+        /// <param name="e">Event arguments</param>
+        private void SliderScroll(object sender, EventArgs e)
+        {
+            ((CSliderTriaxis)sender).RefreshGlass();
+        }
+
+        /// <summary>
+        /// Selects the mode of the current preset: its LED lights and the others go grey
+        /// </summary>
+        /// <param name="mode">0 to 7: RHY green and yellow, LD1 green, yellow and red, LD2 green, yellow and red</param>
+        private void SetMode(int mode)
+        {
+            SetValue(mode, value => currentPreset.Mode = value);
+            ShowMode();
+        }
+
+        /// <summary>
+        /// Shows the mode of the current preset on the mode LEDs
+        /// </summary>
+        private void ShowMode()
+        {
+            for (int i = 0; currentPreset != null && i < modeLeds.Length; i++)
+            {
+                modeLeds[i].Visible = currentPreset.Mode == i;
+                modeGrayLeds[i].Visible = currentPreset.Mode != i;
+            }
+        }
+
+        private void pcbGrayRhy1_Click(object sender, EventArgs e) { SetMode(0); }
+        private void pcbGrayRhy2_Click(object sender, EventArgs e) { SetMode(1); }
+        private void pcbGrayLd11_Click(object sender, EventArgs e) { SetMode(2); }
+        private void pcbGrayLd12_Click(object sender, EventArgs e) { SetMode(3); }
+        private void pcbGrayLd13_Click(object sender, EventArgs e) { SetMode(4); }
+        private void pcbGrayLd21_Click(object sender, EventArgs e) { SetMode(5); }
+        private void pcbGrayLd22_Click(object sender, EventArgs e) { SetMode(6); }
+        private void pcbGrayLd23_Click(object sender, EventArgs e) { SetMode(7); }
+
+        /// <summary>
+        /// Turns a switch of the current preset on or off
+        /// </summary>
+        /// <param name="bit">The switch's bit in Preset.Switch: 0 to 3 for SW1 to SW4, 4 for FX LOOP</param>
+        private void ToggleSwitch(int bit)
+        {
+            if (currentPreset != null)
+            {
+                SetValue(currentPreset.Switch ^ (1 << bit), value => currentPreset.Switch = value);
+                ShowSwitches();
+            }
+        }
+
+        /// <summary>
+        /// Shows the switches of the current preset on the switch LEDs
+        /// </summary>
+        private void ShowSwitches()
+        {
+            for (int i = 0; currentPreset != null && i < switchLeds.Length; i++)
+            {
+                bool on = (currentPreset.Switch & (1 << i)) != 0;
+                switchLeds[i].Visible = on;
+                switchGreyLeds[i].Visible = !on;
+            }
+        }
+
+        private void pcbGreySw1_Click(object sender, EventArgs e) { ToggleSwitch(0); }
+        private void pcbGreySw2_Click(object sender, EventArgs e) { ToggleSwitch(1); }
+        private void pcbGreySw3_Click(object sender, EventArgs e) { ToggleSwitch(2); }
+        private void pcbGreySw4_Click(object sender, EventArgs e) { ToggleSwitch(3); }
+        private void pcbGreyFxLoop_Click(object sender, EventArgs e) { ToggleSwitch(4); }
+        private void pcbRedSw1_Click(object sender, EventArgs e) { ToggleSwitch(0); }
+        private void pcbRedSw2_Click(object sender, EventArgs e) { ToggleSwitch(1); }
+        private void pcbRedSw3_Click(object sender, EventArgs e) { ToggleSwitch(2); }
+        private void pcbRedSw4_Click(object sender, EventArgs e) { ToggleSwitch(3); }
+        private void pcbGreenFxLoop_Click(object sender, EventArgs e) { ToggleSwitch(4); }
+
+        /// <summary>
+        /// Preset comment - click event: the comment is edited in place
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void lblPresetComment_Click(object sender, EventArgs e)
+        {
+            if (currentPreset != null)
+            {
+                txtPresetComment.Text = lblPresetComment.Text;
+                txtPresetComment.Visible = true;
+                txtPresetComment.BringToFront();
+                txtPresetComment.Focus();
+            }
+        }
+
+        /// <summary>
+        /// Preset comment edit - key press event: Enter stores the comment
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void txtPresetComment_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                e.Handled = true;
+                StoreComment();
+            }
+        }
+
+        /// <summary>
+        /// Preset comment edit - leave event: stores the comment
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void txtPresetComment_Leave(object sender, EventArgs e)
+        {
+            StoreComment();
+        }
+
+        /// <summary>
+        /// Stores the edited comment into the 40 comment bytes of the current preset, cut to 40
+        /// characters, and shows it on the label again
+        /// </summary>
+        private void StoreComment()
+        {
+            // Hiding the focused box raises Leave once more, which then finds it hidden.
+            if (!txtPresetComment.Visible)
+            {
+                return;
+            }
+            txtPresetComment.Visible = false;
+
+            string text = txtPresetComment.Text;
+            byte[] comment = new byte[40];
+            Encoding.ASCII.GetBytes(text, 0, Math.Min(text.Length, comment.Length), comment, 0);
+            currentPreset.Comment = comment;
+            CurrentPresetManager.SetCollectionFromCurrentPreset(presetCollection, currentPreset);
+            lblPresetComment.Text = Encoding.ASCII.GetString(comment).TrimEnd('\0', ' ');
+        }
+
+        /// <summary>
+        /// Real-time button - click event: the upper sliders show and edit the real-time values
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnRealtime_ClickOn(object sender, EventArgs e)
+        {
+            SetRealtime(true);
+        }
+
+        /// <summary>
+        /// Real-time back button - click event: the upper sliders show the preset values again
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnRealtimeBack_ClickOn(object sender, EventArgs e)
+        {
+            SetRealtime(false);
+        }
+
+        /// <summary>
+        /// Switches the upper sliders between the preset values and the real-time values
+        /// </summary>
+        /// <param name="on">True for the real-time values</param>
+        private void SetRealtime(bool on)
+        {
+            realtime = on;
+            cbtnRealtime.Visible = !on;
+            cbtnRealtimeBack.Visible = on;
+            cbtnRealtime.ResetButton();
+            cbtnRealtimeBack.ResetButton();
+
+            foreach (CSliderTriaxis slider in sliders)
+            {
+                slider.WorkingMode = on ? CSliderTriaxis.Mode.RealTime : CSliderTriaxis.Mode.From;
+            }
+
+            if (currentPreset != null)
+            {
+                ShowSliders();
+            }
+        }
+
+        #endregion
+
+        #region Handlers of the next issue
+
         private void tmrSysex_Tick(object sender, EventArgs e) { }
-        private void cbtnOpenFile_ClickOn(object sender, EventArgs e) { }
-        private void cbtnSave_ClickOn(object sender, EventArgs e) { }
-        private void cbtnSaveAs_ClickOn(object sender, EventArgs e) { }
         private void cbtnSearch_ClickOn(object sender, EventArgs e) { }
         private void cbtnSend_ClickOn(object sender, EventArgs e) { }
         private void cbtnListen_ClickOn(object sender, EventArgs e) { }
         private void cbtnStopListening_ClickOn(object sender, EventArgs e) { }
-        private void cbtnRealtime_ClickOn(object sender, EventArgs e) { }
-        private void cbtnRealtimeBack_ClickOn(object sender, EventArgs e) { }
         private void cbtnOptions_ClickOn(object sender, EventArgs e) { }
-        private void cswVersion_VersionChanged(object sender, EventArgs e) { }
-        private void btnEntr_Click(object sender, EventArgs e) { }
-        private void btnPresetLeft_Click(object sender, EventArgs e) { }
-        private void btnPresetRight_Click(object sender, EventArgs e) { }
-        private void btnPresetSet_Click(object sender, EventArgs e) { }
-        private void btnProgramLeft_Click(object sender, EventArgs e) { }
-        private void btnProgramRight_Click(object sender, EventArgs e) { }
-        private void btnProgramSet_Click(object sender, EventArgs e) { }
-        private void txtPresetEditValue_KeyPress(object sender, KeyPressEventArgs e) { }
-        private void txtProgramEditValue_KeyPress(object sender, KeyPressEventArgs e) { }
-        private void lblPresetComment_Click(object sender, EventArgs e) { }
-        private void txtPresetComment_KeyPress(object sender, KeyPressEventArgs e) { }
-        private void txtPresetComment_Leave(object sender, EventArgs e) { }
         private void cbxMidiIn_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxMidiIn_MouseHover(object sender, EventArgs e) { }
         private void cbxMidiOut_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxMidiOut_MouseHover(object sender, EventArgs e) { }
         private void tkbController_ValueChanged(object sender, EventArgs e) { }
         private void tkbExpression_ValueChanged(object sender, EventArgs e) { }
-        private void SliderScroll(object sender, EventArgs e) { }
-        private void pcbGrayRhy1_Click(object sender, EventArgs e) { }
-        private void pcbGrayRhy2_Click(object sender, EventArgs e) { }
-        private void pcbGrayLd11_Click(object sender, EventArgs e) { }
-        private void pcbGrayLd12_Click(object sender, EventArgs e) { }
-        private void pcbGrayLd13_Click(object sender, EventArgs e) { }
-        private void pcbGrayLd21_Click(object sender, EventArgs e) { }
-        private void pcbGrayLd22_Click(object sender, EventArgs e) { }
-        private void pcbGrayLd23_Click(object sender, EventArgs e) { }
-        private void pcbGreySw1_Click(object sender, EventArgs e) { }
-        private void pcbGreySw2_Click(object sender, EventArgs e) { }
-        private void pcbGreySw3_Click(object sender, EventArgs e) { }
-        private void pcbGreySw4_Click(object sender, EventArgs e) { }
-        private void pcbRedSw1_Click(object sender, EventArgs e) { }
-        private void pcbRedSw2_Click(object sender, EventArgs e) { }
-        private void pcbRedSw3_Click(object sender, EventArgs e) { }
-        private void pcbRedSw4_Click(object sender, EventArgs e) { }
-        private void pcbGreyFxLoop_Click(object sender, EventArgs e) { }
-        private void pcbGreenFxLoop_Click(object sender, EventArgs e) { }
-        private void sldGain_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCGain_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCGain_ControlValueChanged(object sender, EventArgs e) { }
-        private void sldTreble_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCTreble_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCTreble_ControlValueChanged(object sender, EventArgs e) { }
-        private void sldMiddle_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCMiddle_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCMiddle_ControlValueChanged(object sender, EventArgs e) { }
-        private void sldBass_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCBass_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCBass_ControlValueChanged(object sender, EventArgs e) { }
-        private void sldLead1_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCLead1_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCLead1_ControlValueChanged(object sender, EventArgs e) { }
-        private void sldLead2_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCLead2_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCLead2_ControlValueChanged(object sender, EventArgs e) { }
-        private void sldMaster_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCMaster_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCMaster_ControlValueChanged(object sender, EventArgs e) { }
-        private void sldPresence_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCPresence_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCPresence_ControlValueChanged(object sender, EventArgs e) { }
-        private void sldDynamic_SliderChanged(object sender, EventArgs e) { }
-        private void sldCCDynamic_ControlSliderChanged(object sender, EventArgs e) { }
-        private void sldCCDynamic_ControlValueChanged(object sender, EventArgs e) { }
 
         #endregion
 

@@ -313,6 +313,10 @@ namespace Triaxis_PC_Editor.Data
                     // SetProgramCollectionFromDump. Programs must hold at least 128 entries.
                     byteData[995 + i] = programColl.Programs[i];
                 }
+
+                // The end marker of the SysEx part goes where GetDumpVersion looks for the
+                // version's marker, so a dump written at one version reads back at that version.
+                byteData[version == 2 ? 2745 : 1125] = 0xF7;
             }
             catch (NullReferenceException nre)
             {
