@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using CustomSlider;
+using NAudio.Midi;
 using Triaxis_PC_Editor.Data;
 
 namespace Triaxis_PC_Editor
@@ -81,6 +83,33 @@ namespace Triaxis_PC_Editor
         private CSliderTriaxisCC[] ccSliders;
 
         /// <summary>
+        /// Size and number of the buffers that gather SysEx on the MIDI input
+        /// </summary>
+        private const int sysexBufferSize = 1024;
+        private const int sysexBufferCount = 4;
+
+        /// <summary>
+        /// The chosen MIDI ports; null until one is chosen
+        /// </summary>
+        private MidiIn midiIn;
+        private MidiOut midiOut;
+
+        /// <summary>
+        /// The SysEx bytes received while listening
+        /// </summary>
+        private List<byte> sysexReceived = new List<byte>();
+
+        /// <summary>
+        /// The MIDI channel, 1 to 16, that the controller test sends on
+        /// </summary>
+        private int midiChannel = 1;
+
+        /// <summary>
+        /// Shows the full name of a MIDI device
+        /// </summary>
+        private ToolTip ttpMidiDevice;
+
+        /// <summary>
         /// Height of the whole window, as the designer gives it
         /// </summary>
         private int expandedHeight;
@@ -133,6 +162,7 @@ namespace Triaxis_PC_Editor
             sliders = new CSliderTriaxis[] { sldGain, sldTreble, sldMiddle, sldBass, sldLead1, sldLead2, sldMaster, sldPresence, sldDynamic };
             ccSliders = new CSliderTriaxisCC[] { sldCCGain, sldCCTreble, sldCCMiddle, sldCCBass, sldCCLead1, sldCCLead2, sldCCMaster, sldCCPresence, sldCCDynamic };
 
+            ttpMidiDevice = new ToolTip(components);
             DumpManager.RaiseMessage += DumpManager_RaiseMessage;
         }
 
@@ -145,6 +175,17 @@ namespace Triaxis_PC_Editor
             if (disposing)
             {
                 DumpManager.RaiseMessage -= DumpManager_RaiseMessage;
+
+                // The MIDI ports are closed with the window.
+                StopListening();
+                if (midiIn != null)
+                {
+                    midiIn.Dispose();
+                }
+                if (midiOut != null)
+                {
+                    midiOut.Dispose();
+                }
 
                 if (components != null)
                 {
@@ -996,20 +1037,264 @@ namespace Triaxis_PC_Editor
 
         #endregion
 
-        #region Handlers of the next issue
+        #region MIDI
 
-        private void tmrSysex_Tick(object sender, EventArgs e) { }
-        private void cbtnSearch_ClickOn(object sender, EventArgs e) { }
-        private void cbtnSend_ClickOn(object sender, EventArgs e) { }
-        private void cbtnListen_ClickOn(object sender, EventArgs e) { }
-        private void cbtnStopListening_ClickOn(object sender, EventArgs e) { }
-        private void cbtnOptions_ClickOn(object sender, EventArgs e) { }
-        private void cbxMidiIn_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxMidiIn_MouseHover(object sender, EventArgs e) { }
-        private void cbxMidiOut_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxMidiOut_MouseHover(object sender, EventArgs e) { }
-        private void tkbController_ValueChanged(object sender, EventArgs e) { }
-        private void tkbExpression_ValueChanged(object sender, EventArgs e) { }
+        /// <summary>
+        /// Chooses a MIDI input: opens it with the buffers that gather SysEx
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbxMidiIn_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            StopListening();
+
+            if (midiIn != null)
+            {
+                midiIn.Dispose();
+                midiIn = null;
+            }
+
+            if (cbxMidiIn.SelectedIndex >= 0)
+            {
+                midiIn = new MidiIn(cbxMidiIn.SelectedIndex);
+                midiIn.SysexMessageReceived += midiIn_SysexMessageReceived;
+                midiIn.CreateSysexBuffers(sysexBufferSize, sysexBufferCount);
+            }
+        }
+
+        /// <summary>
+        /// Chooses a MIDI output: opens it
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbxMidiOut_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (midiOut != null)
+            {
+                midiOut.Dispose();
+                midiOut = null;
+            }
+
+            if (cbxMidiOut.SelectedIndex >= 0)
+            {
+                midiOut = new MidiOut(cbxMidiOut.SelectedIndex);
+            }
+        }
+
+        /// <summary>
+        /// MIDI input list - mouse hover event: the full name of the device
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbxMidiIn_MouseHover(object sender, EventArgs e)
+        {
+            ttpMidiDevice.SetToolTip(cbxMidiIn, cbxMidiIn.Text);
+        }
+
+        /// <summary>
+        /// MIDI output list - mouse hover event: the full name of the device
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbxMidiOut_MouseHover(object sender, EventArgs e)
+        {
+            ttpMidiDevice.SetToolTip(cbxMidiOut, cbxMidiOut.Text);
+        }
+
+        /// <summary>
+        /// Search button - click event: lists the MIDI input and output devices
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnSearch_ClickOn(object sender, EventArgs e)
+        {
+            cbtnSearch.ResetButton();
+            cbxMidiIn.Items.Clear();
+            cbxMidiOut.Items.Clear();
+
+            for (int i = 0; i < MidiIn.NumberOfDevices; i++)
+            {
+                cbxMidiIn.Items.Add(MidiIn.DeviceInfo(i).ProductName);
+            }
+            for (int i = 0; i < MidiOut.NumberOfDevices; i++)
+            {
+                cbxMidiOut.Items.Add(MidiOut.DeviceInfo(i).ProductName);
+            }
+
+            ShowMessage(cbxMidiIn.Items.Count + cbxMidiOut.Items.Count == 0 ? "No MIDI devices found" :
+                cbxMidiIn.Items.Count + " MIDI in, " + cbxMidiOut.Items.Count + " MIDI out found");
+        }
+
+        /// <summary>
+        /// Send button - click event: sends the dump, as it is edited, to the MIDI output
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnSend_ClickOn(object sender, EventArgs e)
+        {
+            cbtnSend.ResetButton();
+
+            if (dumpData == null)
+            {
+                ShowMessage("Open a dump first");
+            }
+            else if (midiOut == null)
+            {
+                ShowMessage("Choose a MIDI output first");
+            }
+            else
+            {
+                DumpManager.UpdateDumpInMemory(presetCollection, programCollection, dumpData, dumpVersion);
+
+                // Only the SysEx part goes to the device: up to and including the end marker that
+                // GetDumpVersion reads. The editor's own comment and real-time blocks stay.
+                byte[] sysexPart = new byte[(dumpVersion == 2 ? 2745 : 1125) + 1];
+                Array.Copy(dumpData, sysexPart, sysexPart.Length);
+                midiOut.SendBuffer(sysexPart);
+                ShowMessage("Dump sent");
+            }
+        }
+
+        /// <summary>
+        /// Listen button - click event: gathers the SysEx dump that the MIDI input receives
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnListen_ClickOn(object sender, EventArgs e)
+        {
+            cbtnListen.ResetButton();
+
+            if (midiIn == null)
+            {
+                ShowMessage("Choose a MIDI input first");
+                return;
+            }
+
+            lock (sysexReceived)
+            {
+                sysexReceived.Clear();
+            }
+            midiIn.Start();
+            cbtnListen.Visible = false;
+            cbtnStopListening.Visible = true;
+            tmrSysex.Start();
+            ShowMessage("Listening");
+        }
+
+        /// <summary>
+        /// Stop listening button - click event
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnStopListening_ClickOn(object sender, EventArgs e)
+        {
+            StopListening();
+            ShowMessage("Stopped listening");
+        }
+
+        /// <summary>
+        /// Ends listening on the MIDI input
+        /// </summary>
+        private void StopListening()
+        {
+            // tmrSysex runs while listening.
+            if (midiIn != null && tmrSysex.Enabled)
+            {
+                midiIn.Stop();
+            }
+            tmrSysex.Stop();
+
+            cbtnStopListening.ResetButton();
+            cbtnStopListening.Visible = false;
+            cbtnListen.Visible = true;
+        }
+
+        /// <summary>
+        /// MIDI input - SysEx received event. It comes on the driver's thread, so the bytes are
+        /// only gathered here; tmrSysex loads them.
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">The bytes received</param>
+        private void midiIn_SysexMessageReceived(object sender, MidiInSysexMessageEventArgs e)
+        {
+            lock (sysexReceived)
+            {
+                sysexReceived.AddRange(e.SysexBytes);
+            }
+        }
+
+        /// <summary>
+        /// SysEx timer - tick event: once the dump is complete, ends listening and loads it
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void tmrSysex_Tick(object sender, EventArgs e)
+        {
+            byte[] received;
+
+            lock (sysexReceived)
+            {
+                // The dump is complete once its end marker, 0xF7, has arrived.
+                if (sysexReceived.Count == 0 || sysexReceived[sysexReceived.Count - 1] != 0xF7)
+                {
+                    return;
+                }
+                received = sysexReceived.ToArray();
+            }
+
+            StopListening();
+
+            // The same header that ReadDump checks in a file: the SysEx start and the
+            // manufacturer ID.
+            if (received.Length > 3 && received[0] == 0xF0 && received[1] == 0x00 && received[2] == 0x00 && received[3] == 0x4A)
+            {
+                if (LoadDump(received))
+                {
+                    ShowMessage("Dump received");
+                }
+            }
+            else
+            {
+                ShowMessage("The data received is not a dump");
+            }
+        }
+
+        /// <summary>
+        /// Controller track bar - value changed event
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void tkbController_ValueChanged(object sender, EventArgs e)
+        {
+            lblControllerValue.Text = tkbController.Value.ToString("000");
+        }
+
+        /// <summary>
+        /// Expression track bar - value changed event: sends the value to the chosen controller
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void tkbExpression_ValueChanged(object sender, EventArgs e)
+        {
+            lblExpressionValue.Text = tkbExpression.Value.ToString("000");
+
+            if (midiOut != null)
+            {
+                midiOut.Send(MidiMessage.ChangeControl(tkbController.Value, tkbExpression.Value, midiChannel).RawData);
+            }
+        }
+
+        /// <summary>
+        /// Options button - click event: steps the MIDI channel that the controller test sends on
+        /// </summary>
+        /// <param name="sender">Sender object</param>
+        /// <param name="e">Event arguments</param>
+        private void cbtnOptions_ClickOn(object sender, EventArgs e)
+        {
+            cbtnOptions.ResetButton();
+            midiChannel = midiChannel % 16 + 1;
+            ShowMessage("MIDI channel " + midiChannel);
+        }
 
         #endregion
 
