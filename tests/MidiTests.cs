@@ -110,7 +110,7 @@ namespace TriaxisPCEditor.Tests
         }
 
         [Fact]
-        public void Stop_listening_ends_it_before_anything_arrives()
+        public void Stop_listening_ends_it_and_closing_the_window_closes_the_ports()
         {
             using (frmMain form = Dumps.Opened(Dumps.Build(1)))
             {
@@ -121,6 +121,14 @@ namespace TriaxisPCEditor.Tests
                 Assert.False(UI.Field<Timer>(form, "tmrSysex").Enabled);
                 Assert.True(UI.Find<CButton>(form, "cbtnListen").Visible);
                 Assert.Equal("01", Dumps.Text(form, "lblPresetValue"));
+
+                UI.Click(form, "cbtnListen");
+                Choose(form, "cbxMidiOut");
+                NAudio.Midi.MidiIn input = UI.Field<NAudio.Midi.MidiIn>(form, "midiIn");
+                NAudio.Midi.MidiOut output = UI.Field<NAudio.Midi.MidiOut>(form, "midiOut");
+                UI.Click(form, "cbtnClose");
+                Assert.True(UI.Field<bool>(input, "disposed"));
+                Assert.True(UI.Field<bool>(output, "disposed"));
             }
         }
 
