@@ -89,6 +89,7 @@ namespace TriaxisPCEditor.Tests
                 int height = form.ClientSize.Height;
                 UI.Click(form, "cbtnCollapse");
                 Assert.True(form.ClientSize.Height < UI.Find<Control>(form, "sldCCGain").Top);
+                Assert.True(UI.Find<Control>(form, "gbxToolBar").Bottom <= form.ClientSize.Height);
                 UI.Click(form, "cbtnCollapse");
                 Assert.Equal(height, form.ClientSize.Height);
 

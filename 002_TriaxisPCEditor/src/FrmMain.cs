@@ -16,11 +16,6 @@ namespace Triaxis_PC_Editor
     public partial class frmMain : Form
     {
         /// <summary>
-        /// Height of the window while its lower part, the CC row and the controller test, is hidden
-        /// </summary>
-        private const int collapsedHeight = 272;
-
-        /// <summary>
         /// Number of presets in a dump
         /// </summary>
         private const int presetCount = 90;
@@ -303,6 +298,9 @@ namespace Triaxis_PC_Editor
         /// <param name="e">Event arguments</param>
         private void cbtnCollapse_ClickOn(object sender, EventArgs e)
         {
+            // Collapsed, the window ends one row below the tool bar box, above the CC row and the
+            // controller test, at whatever scale the form has laid itself out
+            int collapsedHeight = gbxToolBar.Bottom + 1;
             bool collapse = ClientSize.Height > collapsedHeight;
 
             ClientSize = new Size(ClientSize.Width, collapse ? collapsedHeight : expandedHeight);
