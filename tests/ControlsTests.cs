@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using CustomSlider;
@@ -101,7 +102,7 @@ namespace TriaxisPCEditor.Tests
         }
 
         [Fact]
-        public void CSlider_knob_follows_a_drag_and_stops_at_the_top()
+        public void CSlider_knob_follows_a_drag_and_stops_at_the_top_and_ticks_are_even()
         {
             CSlider slider = Shown(new CSlider());
             Control knob = UI.Find<Control>(slider, "pcbKnob");
@@ -116,6 +117,30 @@ namespace TriaxisPCEditor.Tests
             UI.Raise(knob, "OnMouseMove", UI.Mouse(5, -500));
             Assert.Equal(4, knob.Top);
             UI.Raise(knob, "OnMouseUp", UI.Mouse(5, 0));
+
+            // The 11 ticks right of the track are evenly spaced over the knob centre's travel.
+            slider.Refresh();
+            using (Bitmap screen = new Bitmap(slider.ClientSize.Width, slider.ClientSize.Height))
+            {
+                using (Graphics graphics = Graphics.FromImage(screen))
+                {
+                    graphics.CopyFromScreen(slider.PointToScreen(Point.Empty), Point.Empty, screen.Size);
+                }
+                List<int> ticks = new List<int>();
+                for (int y = 1; y < screen.Height; y++)
+                {
+                    if (screen.GetPixel(slider.Width / 2 + 20, y).GetBrightness() < 0.5f && screen.GetPixel(slider.Width / 2 + 20, y - 1).GetBrightness() >= 0.5f)
+                    {
+                        ticks.Add(y);
+                    }
+                }
+                float gap = (slider.Height - knob.Height - 8) / 10f;
+                Assert.Equal(11, ticks.Count);
+                for (int i = 1; i < ticks.Count; i++)
+                {
+                    Assert.InRange(ticks[i] - ticks[i - 1], gap - 1.5f, gap + 1.5f);
+                }
+            }
             slider.FindForm().Dispose();
         }
 

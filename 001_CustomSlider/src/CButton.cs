@@ -10,6 +10,7 @@ namespace CustomSlider
     public partial class CButton : UserControl
     {
         private string _toolTipText;
+        private ToolTip _toolTip;
        
         /// <summary>
         /// CButton constructor
@@ -159,8 +160,13 @@ namespace CustomSlider
             set
             {
                 _toolTipText = value;
-                ToolTip tp = new ToolTip();
-                tp.SetToolTip(tpcbCover, _toolTipText);
+                // One tooltip serves every set; components disposes it with the button.
+                if (_toolTip == null)
+                {
+                    components = new System.ComponentModel.Container();
+                    _toolTip = new ToolTip(components);
+                }
+                _toolTip.SetToolTip(tpcbCover, _toolTipText);
             }
         }
     }

@@ -254,6 +254,12 @@ namespace CustomSlider
                     tgfx.DrawLine(r, 2, 2, 10, 2);
                     break;
             }
+
+            // Each call releases the drawing handles it made.
+            tgfx.Dispose();
+            r.Dispose();
+            y.Dispose();
+            g.Dispose();
         }
 
         /// <summary>
@@ -281,6 +287,11 @@ namespace CustomSlider
             // three loops give the same 20 positions that SetMeter lights.
             for (int i = 1; i <= 4; i++)
                 tgfx.DrawLine(r, 2, 14 - (i * 3), 10, 14 - (i * 3));
+
+            tgfx.Dispose();
+            r.Dispose();
+            y.Dispose();
+            g.Dispose();
         }
     }
 }

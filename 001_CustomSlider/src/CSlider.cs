@@ -72,15 +72,15 @@ namespace CustomSlider
             // Movement while no button is held is ignored.
             if (mouse_is_down == true)
             {
-                // Crossing either edge snaps the knob to its inset limit instead of applying the
-                // delta. With the designer height of 200 and a 51-pixel knob, the bottom limit is
+                // Reaching either inset limit snaps the knob to it instead of applying the delta.
+                // With the designer height of 200 and a 51-pixel knob, the bottom limit is
                 // 200 - 51 - 4 = 145.
-                if(yDelta < 0 && pcbKnob.Top + yDelta <= 0)
+                if(yDelta < 0 && pcbKnob.Top + yDelta <= offsetTop)
                 {
                     pcbKnob.Top = (int)offsetTop;
                     return;
                 }
-                if (yDelta > 0 && pcbKnob.Top + pcbKnob.Height + yDelta >= Height)
+                if (yDelta > 0 && pcbKnob.Top + pcbKnob.Height + yDelta >= Height - offsetBottom)
                 {
                     pcbKnob.Top = Height - pcbKnob.Height - (int)offsetBottom;
                     return;
@@ -98,15 +98,17 @@ namespace CustomSlider
             base.OnPaint(e);
 
             Pen p0 = new Pen(_tickColor, 1f);
+            Brush b0 = p0.Brush;
             // The 4-pixel track covers the travel of the knob's centre: it starts at half the knob
             // height and runs for Height minus the knob height.
-            e.Graphics.FillRectangle(p0.Brush, Width / 2 - 2, pcbKnob.Height / 2, 4, Height - pcbKnob.Height);
+            e.Graphics.FillRectangle(b0, Width / 2 - 2, pcbKnob.Height / 2, 4, Height - pcbKnob.Height);
 
-            // With steps 10, Height 200 and a 51-pixel knob, there are 11 ticks, height is 149 and
-            // distance is (149 - 8) / 11, about 12.8.
+            // With steps 10, Height 200 and a 51-pixel knob, there are 11 ticks and 10 gaps,
+            // height is 149 and distance is (149 - 8) / 10 = 14.1, the knob centre's travel over
+            // the gaps.
             int numberOfLines = (int)steps + 1;
             float height = Height - pcbKnob.Height;
-            float distance = (height - (offsetTop + offsetBottom)) / numberOfLines;
+            float distance = (height - (offsetTop + offsetBottom)) / (numberOfLines - 1);
 
             for (int i = 0; i < numberOfLines; i++)
             {
@@ -128,17 +130,21 @@ namespace CustomSlider
                 {
                     // The middle tick (i = 11 / 2 = 5) is drawn 20 pixels long, like the end
                     // ticks.
-                    e.Graphics.DrawLine(p0, Width / 2 - 17, distance * (i+1) + (pcbKnob.Height / 2 - offsetTop), Width / 2 - 37, distance * (i + 1) + (pcbKnob.Height / 2 - offsetTop));
-                    e.Graphics.DrawLine(p0, Width / 2 + 15, distance * (i+1) + (pcbKnob.Height / 2 - offsetTop), Width / 2 + 35, distance * (i + 1) + (pcbKnob.Height / 2 - offsetTop));
+                    e.Graphics.DrawLine(p0, Width / 2 - 17, distance * i + (pcbKnob.Height / 2 + offsetTop), Width / 2 - 37, distance * i + (pcbKnob.Height / 2 + offsetTop));
+                    e.Graphics.DrawLine(p0, Width / 2 + 15, distance * i + (pcbKnob.Height / 2 + offsetTop), Width / 2 + 35, distance * i + (pcbKnob.Height / 2 + offsetTop));
                 }
                 else
                 {
-                    // Inner ticks are 10 pixels long and fall at distance * (i + 1) + 21; for
-                    // example, i = 1 gives about 46.6.
-                    e.Graphics.DrawLine(p0, Width / 2 - 17, distance * (i+1) + (pcbKnob.Height / 2 - offsetTop), Width / 2 - 27, distance * (i + 1) + (pcbKnob.Height / 2 - offsetTop));
-                    e.Graphics.DrawLine(p0, Width / 2 + 15, distance * (i+1) + (pcbKnob.Height / 2 - offsetTop), Width / 2 + 25, distance * (i + 1) + (pcbKnob.Height / 2 - offsetTop));
+                    // Inner ticks are 10 pixels long and fall at distance * i + 29, the end tick
+                    // at the top plus i gaps; for example, i = 1 gives 43.1.
+                    e.Graphics.DrawLine(p0, Width / 2 - 17, distance * i + (pcbKnob.Height / 2 + offsetTop), Width / 2 - 27, distance * i + (pcbKnob.Height / 2 + offsetTop));
+                    e.Graphics.DrawLine(p0, Width / 2 + 15, distance * i + (pcbKnob.Height / 2 + offsetTop), Width / 2 + 25, distance * i + (pcbKnob.Height / 2 + offsetTop));
                 }
             }
+
+            // Each paint releases the pen and brush it made.
+            b0.Dispose();
+            p0.Dispose();
         }
     }
 }

@@ -142,8 +142,9 @@ namespace CustomSlider
 
             Pen borderPen = new Pen(_tickColor, 1);
             Pen tickPen = new Pen(_tickColor, 2);
+            Brush trackBrush = borderPen.Brush;
             Graphics grap = pnlSlider.CreateGraphics();
-            grap.FillRectangle(borderPen.Brush, (Width / 2) - 1, 12, 2, 65);
+            grap.FillRectangle(trackBrush, (Width / 2) - 1, 12, 2, 65);
             Graphics grap2 = pnlSlider.CreateGraphics();
             for (int i = 0; i < steps; i++) {
                 // Long ticks mark the ends and the middle: with 16 steps that is i = 0, 15 and (16
@@ -157,6 +158,13 @@ namespace CustomSlider
                     grap2.DrawLine(borderPen, (Width / 2) + ((pcbKnob.Width / 2) + 2), 73.5F - (unity * i), (Width / 2) + ((pcbKnob.Width / 2) + 6), 73.5F - (unity * i));
                 }
             }
+
+            // Each paint releases the drawing handles it made.
+            grap2.Dispose();
+            grap.Dispose();
+            trackBrush.Dispose();
+            tickPen.Dispose();
+            borderPen.Dispose();
         }
 
         /// <summary>
@@ -366,11 +374,11 @@ namespace CustomSlider
                 // The knob stops at offsetTop at the top. At the bottom it stops at
                 // pnlSlider.Height - Height - offsetBottom, which is 89 - 28 - 2 = 59, the knob's
                 // Top in the designer.
-                if (yDelta < 0 && ((pcbKnob.Top + yDelta) <= 0)) {
+                if (yDelta < 0 && ((pcbKnob.Top + yDelta) <= offsetTop)) {
 
                     pcbKnob.Top = offsetTop;
                 }
-                else if (yDelta > 0 && ((pcbKnob.Top + pcbKnob.Height + yDelta) >= pnlSlider.Height)) {
+                else if (yDelta > 0 && ((pcbKnob.Top + pcbKnob.Height + yDelta) >= pnlSlider.Height - offsetBottom)) {
 
                     pcbKnob.Top = pnlSlider.Height - pcbKnob.Height - offsetBottom;
                 }
