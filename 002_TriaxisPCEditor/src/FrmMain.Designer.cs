@@ -371,7 +371,7 @@ namespace Triaxis_PC_Editor
             // openFileDialog
             // 
             this.openFileDialog.Filter = "Triaxis files (*.TRI)|*.TRI";
-            this.openFileDialog.InitialDirectory = "@\"c:\\\"";
+            this.openFileDialog.InitialDirectory = "c:\\";
             this.openFileDialog.Title = "Open Triaxis Dump File";
             // 
             // tmrGetAttention
