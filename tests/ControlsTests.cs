@@ -17,6 +17,19 @@ namespace TriaxisPCEditor.Tests
             return control;
         }
 
+        /// <summary>
+        /// What the screen shows of the control's client area.
+        /// </summary>
+        static Bitmap Screen(Control control)
+        {
+            Bitmap screen = new Bitmap(control.ClientSize.Width, control.ClientSize.Height);
+            using (Graphics graphics = Graphics.FromImage(screen))
+            {
+                graphics.CopyFromScreen(control.PointToScreen(Point.Empty), Point.Empty, screen.Size);
+            }
+            return screen;
+        }
+
         [Fact]
         public void CButton_shows_its_cover_on_hover_and_raises_ClickOn()
         {
@@ -88,12 +101,8 @@ namespace TriaxisPCEditor.Tests
             Application.DoEvents();
             meter.Value = 15;
 
-            using (Bitmap screen = new Bitmap(meter.Width, meter.Height))
+            using (Bitmap screen = Screen(meter))
             {
-                using (Graphics graphics = Graphics.FromImage(screen))
-                {
-                    graphics.CopyFromScreen(meter.PointToScreen(Point.Empty), Point.Empty, meter.Size);
-                }
                 // The top slot (y 2) is red when lit and the bottom one (y 59) green.
                 Assert.Equal(Color.FromArgb(254, 65, 0).ToArgb(), screen.GetPixel(6, 2).ToArgb());
                 Assert.Equal(Color.FromArgb(62, 255, 0).ToArgb(), screen.GetPixel(6, 59).ToArgb());
@@ -120,12 +129,8 @@ namespace TriaxisPCEditor.Tests
 
             // The 11 ticks right of the track are evenly spaced over the knob centre's travel.
             slider.Refresh();
-            using (Bitmap screen = new Bitmap(slider.ClientSize.Width, slider.ClientSize.Height))
+            using (Bitmap screen = Screen(slider))
             {
-                using (Graphics graphics = Graphics.FromImage(screen))
-                {
-                    graphics.CopyFromScreen(slider.PointToScreen(Point.Empty), Point.Empty, screen.Size);
-                }
                 List<int> ticks = new List<int>();
                 for (int y = 1; y < screen.Height; y++)
                 {
