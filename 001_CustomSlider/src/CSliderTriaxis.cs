@@ -140,31 +140,27 @@ namespace CustomSlider
         /// <param name="e"></param>
         private void pnlSlider_Paint(object sender, PaintEventArgs e) {
 
-            Pen borderPen = new Pen(_tickColor, 1);
-            Pen tickPen = new Pen(_tickColor, 2);
-            Brush trackBrush = borderPen.Brush;
+            Pen tickPen = new Pen(_tickColor, 1);
+            Brush trackBrush = tickPen.Brush;
             Graphics grap = pnlSlider.CreateGraphics();
             grap.FillRectangle(trackBrush, (Width / 2) - 1, 12, 2, 65);
-            Graphics grap2 = pnlSlider.CreateGraphics();
             for (int i = 0; i < steps; i++) {
                 // Long ticks mark the ends and the middle: with 16 steps that is i = 0, 15 and (16
                 // - 2) / 2 + 1 = 8. All other ticks are 4 pixels long instead of 10.
                 if (i == 0 || i == steps - 1 || i == ((steps - 2) / 2) + 1) {
                     // Tick i sits at 73.5 - 4.0625 * i, so from 73.5 for step 0 up to 12.56 for
                     // step 15. This roughly matches the 12 to 77 track filled above.
-                    grap2.DrawLine(borderPen, (Width / 2) + ((pcbKnob.Width / 2) + 2), 73.5F - (unity * i), (Width / 2) + ((pcbKnob.Width / 2) + 12), 73.5F - (unity * i));
+                    grap.DrawLine(tickPen, (Width / 2) + ((pcbKnob.Width / 2) + 2), 73.5F - (unity * i), (Width / 2) + ((pcbKnob.Width / 2) + 12), 73.5F - (unity * i));
                 }
                 else {
-                    grap2.DrawLine(borderPen, (Width / 2) + ((pcbKnob.Width / 2) + 2), 73.5F - (unity * i), (Width / 2) + ((pcbKnob.Width / 2) + 6), 73.5F - (unity * i));
+                    grap.DrawLine(tickPen, (Width / 2) + ((pcbKnob.Width / 2) + 2), 73.5F - (unity * i), (Width / 2) + ((pcbKnob.Width / 2) + 6), 73.5F - (unity * i));
                 }
             }
 
             // Each paint releases the drawing handles it made.
-            grap2.Dispose();
             grap.Dispose();
             trackBrush.Dispose();
             tickPen.Dispose();
-            borderPen.Dispose();
         }
 
         /// <summary>
