@@ -18,7 +18,7 @@ namespace CustomSlider {
         private void sldMain_SliderChanged(object sender, System.EventArgs e) {
             // The slider passes its new step as a boxed int in sender, and any other sender type
             // throws here. The field is set directly, so nothing is written back to the slider.
-            currentSteps = (int)sender;
+            currentStep = (int)sender;
 
             if (ControlSliderChanged != null) {
                 ControlSliderChanged(sender, e);
@@ -90,7 +90,7 @@ namespace CustomSlider {
                 ControlValueChanged(nextStep, e);
             }
         }
-        private int currentSteps = 0;
+        private int currentStep = 0;
         /// <summary>
         /// Gets or sets the current step of the slider
         /// </summary>
@@ -99,12 +99,12 @@ namespace CustomSlider {
         [System.ComponentModel.DefaultValue(0)]
         [System.ComponentModel.Description("The current step of the slider")]
         public int CurrentStep {
-            get { return currentSteps; }
+            get { return currentStep; }
 
             set {
-                currentSteps = value;
+                currentStep = value;
 
-                sldMain.CurrentStep = currentSteps;
+                sldMain.CurrentStep = currentStep;
             }
         }
         private int controlCurrentStep = 0;
