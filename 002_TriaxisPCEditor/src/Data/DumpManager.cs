@@ -36,7 +36,7 @@ namespace Triaxis_PC_Editor.Data
                 byte[] dumpData = System.IO.File.ReadAllBytes(dumpPath);
 
                 // Filecheck
-                if (dumpData[0] == (byte)0xF0 && dumpData[1] == (byte)0x00 && dumpData[2] == (byte)0x00 && dumpData[3] == (byte)0x4A)
+                if (dumpData[0] == 0xF0 && dumpData[1] == 0x00 && dumpData[2] == 0x00 && dumpData[3] == 0x4A)
                 {
                     // Only the first four bytes are checked: the SysEx start byte 0xF0 followed by
                     // the manufacturer ID. Length and version are not checked here, so callers
@@ -257,44 +257,44 @@ namespace Triaxis_PC_Editor.Data
                     if (version == 2)
                     {
 
-                        int startAddr1 = (preset.Id - 1) * 9 + 1935;
-                        byteData[startAddr1] = preset.DynamicTo;
-                        byteData[startAddr1 + 1] = preset.PresenceTo;
-                        byteData[startAddr1 + 2] = preset.MasterTo;
-                        byteData[startAddr1 + 3] = preset.Lead2To;
-                        byteData[startAddr1 + 4] = preset.Lead1To;
-                        byteData[startAddr1 + 5] = preset.BassTo;
-                        byteData[startAddr1 + 6] = preset.MiddleTo;
-                        byteData[startAddr1 + 7] = preset.TrebleTo;
-                        byteData[startAddr1 + 8] = preset.GainTo;
+                        int startAddrControlAssignment = (preset.Id - 1) * 9 + 1935;
+                        byteData[startAddrControlAssignment] = preset.DynamicTo;
+                        byteData[startAddrControlAssignment + 1] = preset.PresenceTo;
+                        byteData[startAddrControlAssignment + 2] = preset.MasterTo;
+                        byteData[startAddrControlAssignment + 3] = preset.Lead2To;
+                        byteData[startAddrControlAssignment + 4] = preset.Lead1To;
+                        byteData[startAddrControlAssignment + 5] = preset.BassTo;
+                        byteData[startAddrControlAssignment + 6] = preset.MiddleTo;
+                        byteData[startAddrControlAssignment + 7] = preset.TrebleTo;
+                        byteData[startAddrControlAssignment + 8] = preset.GainTo;
 
-                        int startAddr2 = (preset.Id - 1) * 9 + 1125;
-                        byteData[startAddr2] = preset.ControlDynamic;
-                        byteData[startAddr2 + 1] = preset.ControlPresence;
-                        byteData[startAddr2 + 2] = preset.ControlMaster;
-                        byteData[startAddr2 + 3] = preset.ControlLead2;
-                        byteData[startAddr2 + 4] = preset.ControlLead1;
-                        byteData[startAddr2 + 5] = preset.ControlBass;
-                        byteData[startAddr2 + 6] = preset.ControlMiddle;
-                        byteData[startAddr2 + 7] = preset.ControlTreble;
-                        byteData[startAddr2 + 8] = preset.ControlGain;
+                        int startAddrControlValues = (preset.Id - 1) * 9 + 1125;
+                        byteData[startAddrControlValues] = preset.ControlDynamic;
+                        byteData[startAddrControlValues + 1] = preset.ControlPresence;
+                        byteData[startAddrControlValues + 2] = preset.ControlMaster;
+                        byteData[startAddrControlValues + 3] = preset.ControlLead2;
+                        byteData[startAddrControlValues + 4] = preset.ControlLead1;
+                        byteData[startAddrControlValues + 5] = preset.ControlBass;
+                        byteData[startAddrControlValues + 6] = preset.ControlMiddle;
+                        byteData[startAddrControlValues + 7] = preset.ControlTreble;
+                        byteData[startAddrControlValues + 8] = preset.ControlGain;
 
                         // Same length guard as on reading. The real-time block is written only
                         // when the array reaches past byte 6400.
                         if (byteData.Length > 6400)
                         {
                             // This is different in dumps from versions below 2.0.
-                            int startAddr3 = (preset.Id - 1) * 9 + 6346;
+                            int startAddrControlRealtimeValues = (preset.Id - 1) * 9 + 6346;
 
-                            byteData[startAddr3] = preset.DynamicRealTime;
-                            byteData[startAddr3 + 1] = preset.PresenceRealTime;
-                            byteData[startAddr3 + 2] = preset.MasterRealTime;
-                            byteData[startAddr3 + 3] = preset.Lead2RealTime;
-                            byteData[startAddr3 + 4] = preset.Lead1RealTime;
-                            byteData[startAddr3 + 5] = preset.BassRealTime;
-                            byteData[startAddr3 + 6] = preset.MiddleRealTime;
-                            byteData[startAddr3 + 7] = preset.TrebleRealTime;
-                            byteData[startAddr3 + 8] = preset.GainRealTime;
+                            byteData[startAddrControlRealtimeValues] = preset.DynamicRealTime;
+                            byteData[startAddrControlRealtimeValues + 1] = preset.PresenceRealTime;
+                            byteData[startAddrControlRealtimeValues + 2] = preset.MasterRealTime;
+                            byteData[startAddrControlRealtimeValues + 3] = preset.Lead2RealTime;
+                            byteData[startAddrControlRealtimeValues + 4] = preset.Lead1RealTime;
+                            byteData[startAddrControlRealtimeValues + 5] = preset.BassRealTime;
+                            byteData[startAddrControlRealtimeValues + 6] = preset.MiddleRealTime;
+                            byteData[startAddrControlRealtimeValues + 7] = preset.TrebleRealTime;
+                            byteData[startAddrControlRealtimeValues + 8] = preset.GainRealTime;
                         }
                     }
                     // Exactly 40 comment bytes are written per preset, so Comment must hold at
@@ -357,11 +357,11 @@ namespace Triaxis_PC_Editor.Data
         {
             int version;
 
-            if (dumpData[1125] == (byte)0xF7)
+            if (dumpData[1125] == 0xF7)
             {
                 version = 1;
             }
-            else if (dumpData[2745] == (byte)0xF7)
+            else if (dumpData[2745] == 0xF7)
             {
                 version = 2;
             }
