@@ -1146,7 +1146,7 @@ namespace Triaxis_PC_Editor
 
                 // Only the SysEx part goes to the device: up to and including the end marker that
                 // GetDumpVersion reads. The editor's own comment and real-time blocks stay.
-                byte[] sysexPart = new byte[(dumpVersion == 2 ? 2745 : 1125) + 1];
+                byte[] sysexPart = new byte[DumpManager.GetSysexEndIndex(dumpVersion) + 1];
                 Array.Copy(dumpData, sysexPart, sysexPart.Length);
                 midiOut.SendBuffer(sysexPart);
                 ShowMessage("Dump sent");
@@ -1242,9 +1242,8 @@ namespace Triaxis_PC_Editor
 
             StopListening();
 
-            // The same header that ReadDump checks in a file: the SysEx start and the
-            // manufacturer ID.
-            if (received.Length > 3 && received[0] == 0xF0 && received[1] == 0x00 && received[2] == 0x00 && received[3] == 0x4A)
+            // The same header that ReadDump checks in a file.
+            if (received.Length > 3 && DumpManager.HasDumpHeader(received))
             {
                 if (LoadDump(received))
                 {

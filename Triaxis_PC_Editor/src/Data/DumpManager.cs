@@ -36,7 +36,7 @@ namespace Triaxis_PC_Editor.Data
                 byte[] dumpData = System.IO.File.ReadAllBytes(dumpPath);
 
                 // Filecheck
-                if (dumpData[0] == 0xF0 && dumpData[1] == 0x00 && dumpData[2] == 0x00 && dumpData[3] == 0x4A)
+                if (HasDumpHeader(dumpData))
                 {
                     // Only the first four bytes are checked: the SysEx start byte 0xF0 followed by
                     // the manufacturer ID. Length and version are not checked here, so callers
@@ -57,6 +57,26 @@ namespace Triaxis_PC_Editor.Data
                 RaiseMessage(e.Message, new EventArgs());
                 return null;
             }
+        }
+
+        /// <summary>
+        /// True if the data starts as a dump does: the SysEx start byte 0xF0 and the manufacturer
+        /// ID. The data must hold at least four bytes, or an index exception is thrown.
+        /// </summary>
+        /// <param name="dumpData">The dump data, read or received</param>
+        public static bool HasDumpHeader(byte[] dumpData)
+        {
+            return dumpData[0] == 0xF0 && dumpData[1] == 0x00 && dumpData[2] == 0x00 && dumpData[3] == 0x4A;
+        }
+
+        /// <summary>
+        /// The index of the 0xF7 that ends the SysEx part of a dump of the given version, where
+        /// GetDumpVersion looks for it.
+        /// </summary>
+        /// <param name="version">Dump version</param>
+        public static int GetSysexEndIndex(int version)
+        {
+            return version == 2 ? 2745 : 1125;
         }
 
         /// <summary>
@@ -316,7 +336,7 @@ namespace Triaxis_PC_Editor.Data
 
                 // The end marker of the SysEx part goes where GetDumpVersion looks for the
                 // version's marker, so a dump written at one version reads back at that version.
-                byteData[version == 2 ? 2745 : 1125] = 0xF7;
+                byteData[GetSysexEndIndex(version)] = 0xF7;
             }
             catch (NullReferenceException nre)
             {
